@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using java = biz.ikvm.runtime.PackageAccessMapper.java;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax = biz.ikvm.runtime.PackageAccessMapper.javax;
+using Array = biz.ikvm.runtime.Array;
+using net.sf.mpxj;
+
+#pragma warning disable CS0626 // Method, operator, or accessor is marked external and has no attributes on it
+#pragma warning disable CS1701 // This usage is ported from Java so might link to assemblies of different versions
+#pragma warning disable CS1702 // This usage is ported from Java so might link to assemblies of different versions
+namespace net.sf.mpxj.mspdi.schema
+{
+	[global::IKVM.Attributes.Signature("Ljavax/xml/bind/annotation/adapters/XmlAdapter<Ljava/lang/String;Lnet/sf/mpxj/C" +
+		"urrencySymbolPosition;>;")]
+	[SourceFile("Adapter7.java")]
+	public class Adapter7 : javax.xml.bind.annotation.adapters.XmlAdapter
+	{
+		[LineNumberTable(23)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string marshal(CurrencySymbolPosition value)
+		{
+			return DatatypeConverter.printCurrencySymbolPosition(value);
+		}
+
+		[LineNumberTable(18)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual CurrencySymbolPosition unmarshal(string value)
+		{
+			return DatatypeConverter.parseCurrencySymbolPosition(value);
+		}
+
+		[LineNumberTable(13)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Adapter7()
+		{
+		}
+
+		[LineNumberTable(13)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		public override object marshal(object obj)
+		{
+			return this.marshal((CurrencySymbolPosition)obj);
+		}
+
+		[LineNumberTable(13)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[Throws(new string[]
+		{
+			"java.lang.Exception"
+		})]
+		public override object unmarshal(object obj)
+		{
+			return this.unmarshal((string)obj);
+		}
+	}
+}

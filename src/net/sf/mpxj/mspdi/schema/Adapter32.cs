@@ -1,0 +1,50 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+
+namespace net.sf.mpxj.mspdi.schema
+{
+	[Signature("Ljavax/xml/bind/annotation/adapters/XmlAdapter<" + "Ljava/lang/String;" + "Ljava/util/UUID;" + ">;")]
+	public class Adapter32 : javax.xml.bind.annotation.adapters.XmlAdapter
+	{
+		[LineNumberTable(23)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string marshal(global::java.util.UUID value)
+		{
+			return DatatypeConverter.printUUID(value);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(18)]
+		public virtual global::java.util.UUID unmarshal(string value)
+		{
+			return DatatypeConverter.parseUUID(value);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(13)]
+		public Adapter32()
+		{
+		}
+
+		[LineNumberTable(13)]
+		[Throws(new string[] { "java.lang.Exception" })]
+		[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override object marshal(object obj)
+		{
+			return marshal((global::java.util.UUID)obj);
+		}
+
+		[Throws(new string[] { "java.lang.Exception" })]
+		[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[LineNumberTable(13)]
+		public override object unmarshal(object obj)
+		{
+			return unmarshal((string)obj);
+		}
+	}
+}
