@@ -1,12 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using java = biz.ikvm.runtime.PackageAccessMapper.java;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Runtime;
-using javax = biz.ikvm.runtime.PackageAccessMapper.javax;
-using Array = biz.ikvm.runtime.Array;
 using net.sf.mpxj;
 
 #pragma warning disable CS0626 // Method, operator, or accessor is marked external and has no attributes on it
