@@ -4,6 +4,8 @@ using java.lang;
 using java.time;
 using java.time.format;
 using java.util;
+using Enum = System.Enum;
+using Math = System.Math;
 
 namespace net.sf.mpxj.mspdi
 {
